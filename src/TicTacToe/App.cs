@@ -12,5 +12,11 @@ namespace TicTacToe
         /// Moves played so far; starts at zero, as int fields default to zero.
         /// </summary>
         internal int MoveCount;
+
+        [System.STAThread]
+        internal static int Main()
+        {
+            return new App().Run();
+        }
     }
 }
