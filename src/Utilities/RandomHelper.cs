@@ -15,8 +15,7 @@ namespace Utilities
         /// </summary>
         static RandomHelper()
         {
-            Random x = new Random();
-            Generator = x;
+            Generator = new Random();
         }
     }
 }
